@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Windows.Services.Store;
 
 namespace EPP.UWP.Framework
 {
@@ -13,5 +14,31 @@ namespace EPP.UWP.Framework
     public interface IInitializeWithWindow
     {
         void Initialize(IntPtr hwnd);
+    }
+
+    /// <summary>
+    /// Reads the app's licence from the Microsoft Store.
+    /// </summary>
+    public static class LicenseManager
+    {
+        public static StoreAppLicense License { get; private set; }
+
+        public static bool UpdateLicenseInformation(out string ErrorMessage)
+        {
+            ErrorMessage = null;
+            try
+            {
+                StoreContext context = StoreContext.GetDefault();
+                // A desktop program must name the owner window of the Store's dialogs.
+                ((IInitializeWithWindow)(object)context).Initialize(System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle);
+                License = context.GetAppLicenseAsync().GetAwaiter().GetResult();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                ErrorMessage = ex.Message;
+                return false;
+            }
+        }
     }
 }
