@@ -16,8 +16,9 @@ public static class CastExtensions
         var newObj = System.Activator.CreateInstance(type, false);
         var baseProperties = baseType.GetMembers().ToList().Where(source => source.MemberType == MemberTypes.Property).ToList();
         var properties = type.GetMembers().ToList().Where(source => source.MemberType == MemberTypes.Property).ToList();
-        // Matches by name only. If a property has the same name but a different type, SetValue
-        // throws, and indexed properties would also fail.
+        // Matches by name only. An enum value goes over by its number, as each type may declare
+        // its own enum; any other property with the same name but a different type makes SetValue
+        // throw, and indexed properties would also fail.
         foreach (var m in baseProperties.Where(memberInfo => properties.Select(c => c.Name).ToList().Contains(memberInfo.Name)).ToList())
         {
             var newProperty = typeof(T).GetProperty(m.Name);
@@ -25,6 +26,8 @@ public static class CastExtensions
             // Read-only target properties are skipped and keep their defaults.
             if (newProperty.CanWrite)
             {
+                if (value is System.Enum && newProperty.PropertyType.IsEnum)
+                    value = System.Enum.ToObject(newProperty.PropertyType, value);
                 newProperty.SetValue(newObj, value, null);
             }
         }
