@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 using CALVOBEX.EvdaVan.Controls;
 using Easy_Poster_Printer;
@@ -77,6 +79,31 @@ namespace EasyPosterPrinter.Tests
             Assert.True(Count(editor, black) > 100);
 
             Assert.True(Count(frmImageEditor.Render(main.Picture, editor.Texts), blue) > 100);
+        }
+
+        [Fact]
+        public void APictureWithNoResolutionTakesATextFromTheEditor()
+        {
+            // Mono saves a JPEG with no resolution, and reads it back as 0 dpi.
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            using (Bitmap bitmap = new Bitmap(300, 200))
+            {
+                using (Graphics g = Graphics.FromImage(bitmap))
+                    g.Clear(Color.Green);
+                bitmap.Save(file, ImageFormat.Jpeg);
+            }
+            frmMain main = new frmMain(file, null);
+            main.Show();
+            Ui.Answer("frmImageEditor", f =>
+            {
+                frmImageEditor editor = (frmImageEditor)f;
+                Click(editor, "picImage_MouseDoubleClick", editor.picImage.Width / 2, editor.picImage.Height / 2);
+                editor.DialogResult = DialogResult.OK;
+            });
+            Ui.Call(main, "fmEditTexts_Click", null, EventArgs.Empty);
+            Assert.Single(main.Texts);
+            Assert.True(Count((Bitmap)main.picMain.Image, c => c.R > 200 && c.G > 200 && c.B > 200) > 100);
+            main.Close();
         }
 
         [Fact]

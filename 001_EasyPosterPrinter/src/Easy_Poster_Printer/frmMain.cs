@@ -96,6 +96,11 @@ namespace Easy_Poster_Printer
 			try
 			{
 				Picture = (Bitmap)Image.FromFile(file);
+				// A file that carries no resolution is taken at the 96 dpi of a picture made in code.
+				if (Picture.HorizontalResolution == 0 || Picture.VerticalResolution == 0)
+				{
+					Picture.SetResolution(96, 96);
+				}
 			}
 			catch (Exception ex)
 			{
