@@ -82,6 +82,24 @@ namespace EasyPosterPrinter.Tests
         }
 
         [Fact]
+        public void AColorPickersCaptionHidesItsOuterBorder()
+        {
+            Form form = new Form { BackColor = Color.Red };
+            ColorPicker picker = new ColorPicker { Text = "Color" };
+            form.Controls.Add(picker);
+            form.Show();
+            using (Bitmap drawn = new Bitmap(picker.Width, picker.Height))
+            {
+                picker.DrawToBitmap(drawn, new Rectangle(Point.Empty, drawn.Size));
+                // The strip left of the caption, from x = 5 to the text at x = 10.
+                for (int x = 5; x < 10; x++)
+                    for (int y = 0; y < 12; y++)
+                        Assert.Equal(Color.Red.ToArgb(), drawn.GetPixel(x, y).ToArgb());
+            }
+            form.Close();
+        }
+
+        [Fact]
         public void APictureWithNoResolutionTakesATextFromTheEditor()
         {
             // Mono saves a JPEG with no resolution, and reads it back as 0 dpi.

@@ -146,6 +146,7 @@ namespace Easy_Poster_Printer
                 e.Graphics.DrawLine(p, 0, Height/2, Width, Height/2);
                 e.Graphics.DrawLine(p, Width/2, 0, Width/2, Height);
             }
+            p.Dispose();
         }
 
         private void chkRight_CheckedChanged(object sender, EventArgs e)

@@ -698,6 +698,7 @@ namespace Easy_Poster_Printer
 						// accepted and 4096 x 4097 is refused.
 						if (image.Width > 4096 || image.Height > 4096)
 						{
+							image.Dispose();
 							MessageBox.Show(ie.main.Str("tpTextureCannotExceed"), ie.main.Str("tpTextureCannotExceedTitle"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							// The retry opens in the folder of the file just refused.
 							dialog.InitialDirectory = Path.GetDirectoryName(dialog.FileName);
@@ -718,10 +719,15 @@ namespace Easy_Poster_Printer
 				}
 				break;
 			}
+			dialog.Dispose();
 		}
 
 		private void updatePicTexture()
 		{
+			if (picOutlineTexture.Image != null)
+			{
+				picOutlineTexture.Image.Dispose();
+			}
 			if (ie.SelObj != null && ie.SelObj.Texture != null)
 			{
 				Bitmap texture = ie.SelObj.Texture;
@@ -745,6 +751,7 @@ namespace Easy_Poster_Printer
 			{
 				ie.SelObj.Texture = null;
 				updatePicTexture();
+				ie.UpdateSelObject();
 			}
 		}
 

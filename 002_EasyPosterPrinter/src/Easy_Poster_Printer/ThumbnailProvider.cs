@@ -77,8 +77,7 @@ namespace Easy_Poster_Printer
                     int imageHeaderLength = br.ReadInt32();
 
                     var imgData = br.ReadBytes(imageHeaderLength);
-                    Bitmap bitmap = this.ByteArrayToImage(imgData);
-
+                    using (Bitmap bitmap = this.ByteArrayToImage(imgData))
                   using (Graphics g = Graphics.FromImage(thumbnail))
                   {
                     int wPoint = 0, hPoint = 0;
@@ -139,6 +138,7 @@ namespace Easy_Poster_Printer
 
             // Return the bitmap
             hBitmap = thumbnail.GetHbitmap();
+            thumbnail.Dispose();
         }
 
         private void CalculateAspectRatio(int srcWidth, int srcHeight, int destWidth, int destHeight, ref int retWidth, ref int retHeight)
@@ -169,10 +169,12 @@ namespace Easy_Poster_Printer
 
         private Bitmap ByteArrayToImage(byte[] bmpBytes)
         {
-            // GDI+ needs the stream to stay open for the bitmap's lifetime. Closing a MemoryStream
-            // leaves its buffer readable, which is why returning after Close works here.
+            // GDI+ may read the stream whenever the bitmap is drawn, so the bitmap is copied while
+            // the stream is still open, and the copy no longer needs it.
             MemoryStream ms = new MemoryStream(bmpBytes, false);
-            Bitmap tmpBmp = new Bitmap(ms);
+            Bitmap tmpBmp;
+            using (Bitmap loaded = new Bitmap(ms))
+                tmpBmp = new Bitmap(loaded);
             ms.Close();
             return tmpBmp;
         }
@@ -208,10 +210,18 @@ namespace Easy_Poster_Printer
                 // This assumes the stream is positioned at its start and that the whole size fits
                 // in one array.
                 byte[] buffer = new byte[stat.cbSize];
+                byte[] part = new byte[buffer.Length];
                 zero = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(IntPtr)));
-                // The count of bytes read is written to zero and never checked, so a short read
-                // leaves trailing zero bytes in the buffer.
-                this.stream.Read(buffer, buffer.Length, zero);
+                // The count of bytes read is written to zero. A stream may return fewer bytes than
+                // asked for, so reading goes on until the buffer is full or nothing more comes.
+                for (int done = 0, read; done < buffer.Length; done += read)
+                {
+                    this.stream.Read(part, buffer.Length - done, zero);
+                    read = Marshal.ReadInt32(zero);
+                    if (read <= 0)
+                        break;
+                    Array.Copy(part, 0, buffer, done, read);
+                }
                 return buffer;
             }
             catch

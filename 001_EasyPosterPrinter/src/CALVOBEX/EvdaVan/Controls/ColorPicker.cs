@@ -316,7 +316,10 @@ namespace CALVOBEX.EvdaVan.Controls
             do
             {
                 if (cd.ShowDialog() != DialogResult.OK)
+                {
+                    cd.Dispose();
                     return;
+                }
 
                 if (BeforeColorChange == null)
                     break;
@@ -337,6 +340,7 @@ namespace CALVOBEX.EvdaVan.Controls
                 CustomColors = cd.CustomColors;
             else
                 _CustomColors = cd.CustomColors;
+            cd.Dispose();
 
             Refresh();
 
@@ -438,15 +442,17 @@ namespace CALVOBEX.EvdaVan.Controls
 
                            ctl_pic = new Bitmap((int)r_txt_clipped.Width, (int)r_txt_clipped.Height);
                            using (Graphics g = Graphics.FromImage(ctl_pic))
-                               g.DrawImage(_output_img, r_txt_clipped);
+                               g.DrawImage(_output_img, 0, 0, rcToN(r_txt_clipped), GraphicsUnit.Pixel);
                        }
                    }
                    catch { }
 
                    if (_DrawOuterBorder)
                    {
-                       gp.DrawRoundedRectangle(new Pen(_OuterBorderShadowColor), r_outter_shadow, _OuterBorderRounding);
-                       gp.DrawRoundedRectangle(new Pen(_OuterBorderColor), r_outter, _OuterBorderRounding);
+                       using (Pen p = new Pen(_OuterBorderShadowColor))
+                           gp.DrawRoundedRectangle(p, r_outter_shadow, _OuterBorderRounding);
+                       using (Pen p = new Pen(_OuterBorderColor))
+                           gp.DrawRoundedRectangle(p, r_outter, _OuterBorderRounding);
                    }
 
                    if (this.BackColor == Color.Transparent && _DrawOuterBorder)
@@ -462,24 +468,29 @@ namespace CALVOBEX.EvdaVan.Controls
                    {
                        // Without the pasted strip, the caption rectangle is filled with BackColor
                        // to hide the border line behind the text.
-                       gp.FillRectangle(new SolidBrush(this.BackColor), r_txt);
+                       using (SolidBrush b = new SolidBrush(this.BackColor))
+                           gp.FillRectangle(b, r_txt);
                    }
+                   if (ctl_pic != null)
+                       ctl_pic.Dispose();
 
-                   gp.DrawString(Text, Font, new SolidBrush(ForeColor), r_txt, _sf_text);
+                   using (SolidBrush b = new SolidBrush(ForeColor))
+                       gp.DrawString(Text, Font, b, r_txt, _sf_text);
+                   _sf_text.Dispose();
                    
                    if (!_GlassEffect)
                    {
-                       gp.FillRoundedRectangle(new SolidBrush(_Color), r_inner_shadow, GetInnerRadius(r_inner.Height), _InnerBorderRoundingEdgeAll);
+                       using (SolidBrush b = new SolidBrush(_Color))
+                           gp.FillRoundedRectangle(b, r_inner_shadow, GetInnerRadius(r_inner.Height), _InnerBorderRoundingEdgeAll);
                    }
                    else
                    {
                       // Glass effect: a black base under semi-transparent gradients. The top half
                       // goes from full _Color to alpha 240 and the bottom half from 230 to 200, so
                       // more black shows toward the bottom.
+                      using (SolidBrush black = new SolidBrush(System.Drawing.Color.Black))
                       gp.FillRoundedRectangle(
-                          new SolidBrush(
-                               System.Drawing.Color.Black
-                          )
+                          black
                           ,r_inner_shadow
                           ,GetInnerRadius(r_inner.Height)
                           ,_InnerBorderRoundingEdgeAll);
@@ -513,6 +524,8 @@ namespace CALVOBEX.EvdaVan.Controls
                             bottom2top,
                             GetInnerRadius(r_inner.Height),
                             _InnerBorderRoundingEdgeBottom);
+                        LGB1.Dispose();
+                        LGB2.Dispose();
                    }
 
                    if (_DrawInnerBorder)
@@ -522,17 +535,21 @@ namespace CALVOBEX.EvdaVan.Controls
                        if (_Smooth)
                            gp.SmoothingMode = SmoothingMode.HighQuality;
                        
-                       gp.DrawRoundedRectangle(new Pen(_InnerBoderShadowColor), r_inner_shadow, GetInnerRadius(r_inner.Height), _InnerBorderRoundingEdgeAll);
-                       gp.DrawRoundedRectangle(new Pen(_InnerBorderColor), r_inner, GetInnerRadius(r_inner.Height), _InnerBorderRoundingEdgeAll);
+                       using (Pen p = new Pen(_InnerBoderShadowColor))
+                           gp.DrawRoundedRectangle(p, r_inner_shadow, GetInnerRadius(r_inner.Height), _InnerBorderRoundingEdgeAll);
+                       using (Pen p = new Pen(_InnerBorderColor))
+                           gp.DrawRoundedRectangle(p, r_inner, GetInnerRadius(r_inner.Height), _InnerBorderRoundingEdgeAll);
                    }
                }
 
                e.Graphics.DrawImageUnscaledAndClipped(_output_img, rc);
+               _output_img.Dispose();
 
            }
            catch(Exception ee)
            {
-               e.Graphics.DrawString(ee.Message, this.Font, new SolidBrush(this.ForeColor), new PointF(1, 1));
+               using (SolidBrush b = new SolidBrush(this.ForeColor))
+                   e.Graphics.DrawString(ee.Message, this.Font, b, new PointF(1, 1));
            }
         }
 
@@ -584,7 +601,8 @@ namespace CALVOBEX.EvdaVan.Controls
         {
             // Repaints at once on resize, drawing straight to a Graphics for the current client
             // area.
-            ColorPicker_Paint(this, new PaintEventArgs(CreateGraphics(), ClientRectangle));
+            using (Graphics g = CreateGraphics())
+                ColorPicker_Paint(this, new PaintEventArgs(g, ClientRectangle));
         }
 
         private void ColorPicker_Load(object sender, EventArgs e)
