@@ -171,10 +171,9 @@ namespace Easy_Poster_Printer
 
         private void CutLineSelector_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            bool enabled = false;
             // Lines count as on if any box is checked, so a mixed selection clears everything;
             // only an all-off state turns every line on.
-            enabled = chkBottom.Checked || chkLeft.Checked || chkRight.Checked || chkTop.Checked || chkCenter.Checked;
+            bool enabled = chkBottom.Checked || chkLeft.Checked || chkRight.Checked || chkTop.Checked || chkCenter.Checked;
 
             // Each assignment that changes a box fires its CheckedChanged handler, so this can
             // repaint up to five times.

@@ -9,7 +9,7 @@ namespace Easy_Poster_Printer
     /// </summary>
     public class OffsetF
     {
-        public const float MPI = 25.4f; // Millemiter per inch
+        public const float MPI = 25.4f; // Millimetres per inch
 
         public OffsetF()
         {

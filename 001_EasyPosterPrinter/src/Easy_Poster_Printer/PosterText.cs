@@ -18,7 +18,7 @@ namespace Easy_Poster_Printer
         private Font _Font = new Font("Arial", 8);
         private Color _Color = Color.White;
         private Color _OutlineColor = Color.Black;
-        private float _OutlineSize = 001;
+        private float _OutlineSize = 1;
         private int _Opacity = 100;
         private Color _ShadowColor = Color.Black;
         private int _ShadowOpacity = 100;
@@ -305,7 +305,7 @@ namespace Easy_Poster_Printer
         /// <summary>
         /// The textAlign argument is ignored, so the alignment stays at its centred default.
         /// </summary>
-        public PosterText(string text, PointF position, Font font, Color color, Color outlineColor, float outlineSize = 001, ContentAlignment textAlign = ContentAlignment.MiddleCenter, int zindex = 0)
+        public PosterText(string text, PointF position, Font font, Color color, Color outlineColor, float outlineSize = 1, ContentAlignment textAlign = ContentAlignment.MiddleCenter, int zindex = 0)
         {
             _Text = text;
             _zIndex = zindex;
@@ -327,23 +327,23 @@ namespace Easy_Poster_Printer
         public bool FontBold
         {
             get { return _Font.Bold; }
-            set { if (value) { _Font = new Font(_Font, (FontStyle)(_Font.Style | FontStyle.Bold)); } else { _Font = new Font(_Font, (FontStyle)(_Font.Style & ~FontStyle.Bold)); } }
+            set { if (value) { _Font = new Font(_Font, _Font.Style | FontStyle.Bold); } else { _Font = new Font(_Font, _Font.Style & ~FontStyle.Bold); } }
         }
         public bool FontItalic
         {
             get { return _Font.Italic; }
-            set { if (value) { _Font = new Font(_Font, (FontStyle)(_Font.Style | FontStyle.Italic)); } else { _Font = new Font(_Font, (FontStyle)(_Font.Style & ~FontStyle.Italic)); } }
+            set { if (value) { _Font = new Font(_Font, _Font.Style | FontStyle.Italic); } else { _Font = new Font(_Font, _Font.Style & ~FontStyle.Italic); } }
         }
         public bool FontStrikeout
         {
             get { return _Font.Strikeout; }
-            set { if (value) { _Font = new Font(_Font, (FontStyle)(_Font.Style | FontStyle.Strikeout)); } else { _Font = new Font(_Font, (FontStyle)(_Font.Style & ~FontStyle.Strikeout)); } }
+            set { if (value) { _Font = new Font(_Font, _Font.Style | FontStyle.Strikeout); } else { _Font = new Font(_Font, _Font.Style & ~FontStyle.Strikeout); } }
         }
 
         public bool FontUnderline
         {
             get { return _Font.Underline; }
-            set { if (value) { _Font = new Font(_Font, (FontStyle)(_Font.Style | FontStyle.Underline)); } else { _Font = new Font(_Font, (FontStyle)(_Font.Style & ~FontStyle.Underline)); } }
+            set { if (value) { _Font = new Font(_Font, _Font.Style | FontStyle.Underline); } else { _Font = new Font(_Font, _Font.Style & ~FontStyle.Underline); } }
         }
         public float Width
         {

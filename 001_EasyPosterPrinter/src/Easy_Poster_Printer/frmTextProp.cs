@@ -256,10 +256,10 @@ namespace Easy_Poster_Printer
 				numFontRotation.Value = (decimal)Math.Min(Math.Max(ie.SelObj.Angle, 0f), 359f);
 				// These values are assigned without clamping. Each must already lie within its
 				// box's Minimum..Maximum (0..100 where none is set), or the assignment throws.
-				numFontOpacity.Value = (decimal)ie.SelObj.Opacity;
+				numFontOpacity.Value = ie.SelObj.Opacity;
 				cpFontColor.Color = ie.SelObj.Color;
 				numOutlineSize.Value = (decimal)ie.SelObj.OutlineSize;
-				numOutlineOpacity.Value = (decimal)ie.SelObj.OutlineOpacity;
+				numOutlineOpacity.Value = ie.SelObj.OutlineOpacity;
 				cpOutlineColor.Color = ie.SelObj.OutlineColor;
 				// SetEnabled has just turned every control on, so this switch must come after it
 				// to switch the other modes' controls back off.
@@ -302,11 +302,11 @@ namespace Easy_Poster_Printer
 				numGradientAngle.Value = (decimal)ie.SelObj.GradientAngle;
 				cpOutlineGradientA.Color = ie.SelObj.GradientA;
 				cpOutlineGradientB.Color = ie.SelObj.GradientB;
-				numOutlineGradientOpacity.Value = (decimal)ie.SelObj.GradientOpacity;
-				numOutlineTextureOpacity.Value = (decimal)ie.SelObj.TextureOpacity;
+				numOutlineGradientOpacity.Value = ie.SelObj.GradientOpacity;
+				numOutlineTextureOpacity.Value = ie.SelObj.TextureOpacity;
 				// The texture scale is raised to the box minimum of 1 and then truncated. For
 				// example, 0.4 shows as 1 and 37.8 shows as 37.
-				udTextureScale.Value = (decimal)(int)Math.Max((float)(int)udTextureScale.Minimum, ie.SelObj.TextureScale);
+				udTextureScale.Value = (decimal)(int)Math.Max((int)udTextureScale.Minimum, ie.SelObj.TextureScale);
 				for (int j = 0; j < cmbOutlineTextureWrapModes.Items.Count; j++)
 				{
 					// Wrap modes are matched by enum name, ignoring case. Clamp is never listed,
@@ -320,7 +320,7 @@ namespace Easy_Poster_Printer
 				updatePicTexture();
 				numShadowDirection.Value = (decimal)ie.SelObj.ShadowAngle;
 				numShadowDistance.Value = (decimal)ie.SelObj.ShadowDistance;
-				numShadowOpacity.Value = (decimal)ie.SelObj.ShadowOpacity;
+				numShadowOpacity.Value = ie.SelObj.ShadowOpacity;
 				cpShadowColor.Color = ie.SelObj.ShadowColor;
 				chkShadowOutlined.Checked = ie.SelObj.ShadowOutlined;
 				txtText.Text = ie.SelObj.Text;
@@ -380,7 +380,7 @@ namespace Easy_Poster_Printer
 			cmdCancel.Text = ie.main.Str("tpCancel");
 			Text = ie.main.Str("tpTextProperties");
 			lbTextureScale.Text = ie.main.Str("tpTextureScale");
-			foreach (NumericUpDown item in FormExtensions.ControlsOfType<NumericUpDown>(this))
+			foreach (NumericUpDown item in this.ControlsOfType<NumericUpDown>())
 			{
 				// Return is marked handled and its key press suppressed, so it goes no further
 				// than this handler.
@@ -398,10 +398,8 @@ namespace Easy_Poster_Printer
 		private void frmTextProp_Load(object sender, EventArgs e)
 		{
 			// Clamp is left out of the wrap-mode choices.
-			Type wrapModeType = typeof(WrapMode);
-			foreach (object value in Enum.GetValues(wrapModeType))
+			foreach (WrapMode mode in Enum.GetValues(typeof(WrapMode)))
 			{
-				WrapMode mode = (WrapMode)value;
 				if (mode != WrapMode.Clamp)
 				{
 					cmbOutlineTextureWrapModes.Items.Add(mode.ToString());
@@ -796,14 +794,14 @@ namespace Easy_Poster_Printer
 		{
 			// Edits were already written to SelObj as they were made; the result only tells the
 			// caller how the dialog closed.
-			base.DialogResult = DialogResult.OK;
+			DialogResult = DialogResult.OK;
 		}
 
 		private void cmdCancel_Click(object sender, EventArgs e)
 		{
 			// Setting the result closes the modal dialog. Nothing here undoes the changes already
 			// applied to SelObj.
-			base.DialogResult = DialogResult.Cancel;
+			DialogResult = DialogResult.Cancel;
 		}
 
 		private void cmbFonts_SelectedIndexChanged(object sender, EventArgs e)
@@ -812,8 +810,7 @@ namespace Easy_Poster_Printer
 			{
 				// Only the family changes; the current size and style are carried over.
 				// UpdateStatus then refreshes the font label.
-				Font font = new Font(cmbFonts.SelectedItem.ToString(), ie.SelObj.Font.Size, ie.SelObj.Font.Style);
-				ie.SelObj.Font = font;
+				ie.SelObj.Font = new Font(cmbFonts.SelectedItem.ToString(), ie.SelObj.Font.Size, ie.SelObj.Font.Style);
 				ie.UpdateSelObject();
 				UpdateStatus();
 			}

@@ -201,7 +201,7 @@ namespace Easy_Poster_Printer
         /// <returns></returns>
         protected byte[] GetStreamContents()
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr bytesRead = IntPtr.Zero;
             try
             {
                 System.Runtime.InteropServices.ComTypes.STATSTG stat;
@@ -211,13 +211,13 @@ namespace Easy_Poster_Printer
                 // in one array.
                 byte[] buffer = new byte[stat.cbSize];
                 byte[] part = new byte[buffer.Length];
-                zero = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(IntPtr)));
-                // The count of bytes read is written to zero. A stream may return fewer bytes than
-                // asked for, so reading goes on until the buffer is full or nothing more comes.
+                bytesRead = Marshal.AllocCoTaskMem(Marshal.SizeOf(typeof(IntPtr)));
+                // The count of bytes read is written to bytesRead. A stream may return fewer bytes
+                // than asked for, so reading goes on until the buffer is full or nothing more comes.
                 for (int done = 0, read; done < buffer.Length; done += read)
                 {
-                    this.stream.Read(part, buffer.Length - done, zero);
-                    read = Marshal.ReadInt32(zero);
+                    this.stream.Read(part, buffer.Length - done, bytesRead);
+                    read = Marshal.ReadInt32(bytesRead);
                     if (read <= 0)
                         break;
                     Array.Copy(part, 0, buffer, done, read);
@@ -232,7 +232,7 @@ namespace Easy_Poster_Printer
             }
             finally
             {
-                Marshal.FreeCoTaskMem(zero);
+                Marshal.FreeCoTaskMem(bytesRead);
             }
         }
     }
