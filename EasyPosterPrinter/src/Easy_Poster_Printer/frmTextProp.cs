@@ -306,7 +306,7 @@ namespace Easy_Poster_Printer
 				numOutlineTextureOpacity.Value = ie.SelObj.TextureOpacity;
 				// The texture scale is raised to the box minimum of 1 and then truncated. For
 				// example, 0.4 shows as 1 and 37.8 shows as 37.
-				udTextureScale.Value = (decimal)(int)Math.Max((int)udTextureScale.Minimum, ie.SelObj.TextureScale);
+				udTextureScale.Value = (int)Math.Max((int)udTextureScale.Minimum, ie.SelObj.TextureScale);
 				for (int j = 0; j < cmbOutlineTextureWrapModes.Items.Count; j++)
 				{
 					// Wrap modes are matched by enum name, ignoring case. Clamp is never listed,
